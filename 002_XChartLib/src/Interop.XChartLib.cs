@@ -638,6 +638,36 @@ namespace XChartLib
                     eQuoteListState eState);
     }
     
+    /// `XChart`
+    [ComImport]
+    [Guid("84D159B7-5FEF-4BF3-A1B2-409099B5AD31")]
+    [CoClass(typeof(XChartClass))]
+    public interface XChart : _DXChart, _DXChartEvents_Event
+    {
+    }
+    
+    /// `_DXChartEvents_Event`
+    [ComVisible(false)]
+    [ComEventInterface(typeof(_DXChartEvents), typeof(_DXChartEvents_EventProvider))]
+    public interface _DXChartEvents_Event
+    {
+        event _DXChartEvents_ReturnPeriodListEventHandler ReturnPeriodList;
+        
+        event _DXChartEvents_ReturnStockListEventHandler ReturnStockList;
+        
+        event _DXChartEvents_ReturnIndicatorListEventHandler ReturnIndicatorList;
+        
+        event _DXChartEvents_ReturnChartListEventHandler ReturnChartList;
+        
+        event _DXChartEvents_OnScrollChartEventHandler OnScrollChart;
+        
+        event _DXChartEvents_OnToolBarClickEventHandler OnToolBarClick;
+        
+        event _DXChartEvents_OnTimeChangedEventHandler OnTimeChanged;
+        
+        event _DXChartEvents_OnQuoteClickEventHandler OnQuoteClick;
+    }
+    
     /// `_eButtonID`
     public enum _eButtonID
     {

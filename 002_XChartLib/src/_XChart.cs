@@ -148,5 +148,13 @@ namespace XChartLib
         public virtual extern int InsertRTQuote2(long ms64Time, double dbPrice, double dbCount, eRTQuoteCIndex eCIndex);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(61)]
         public virtual extern int AppendRTQuote2(long ms64Time, double dbPrice, double dbCount, eRTQuoteCIndex eCIndex);
+        public virtual extern event _DXChartEvents_ReturnPeriodListEventHandler ReturnPeriodList;
+        public virtual extern event _DXChartEvents_ReturnStockListEventHandler ReturnStockList;
+        public virtual extern event _DXChartEvents_ReturnIndicatorListEventHandler ReturnIndicatorList;
+        public virtual extern event _DXChartEvents_ReturnChartListEventHandler ReturnChartList;
+        public virtual extern event _DXChartEvents_OnScrollChartEventHandler OnScrollChart;
+        public virtual extern event _DXChartEvents_OnToolBarClickEventHandler OnToolBarClick;
+        public virtual extern event _DXChartEvents_OnTimeChangedEventHandler OnTimeChanged;
+        public virtual extern event _DXChartEvents_OnQuoteClickEventHandler OnQuoteClick;
     }
 }

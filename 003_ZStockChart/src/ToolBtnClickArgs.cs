@@ -37,43 +37,43 @@ namespace ZStockChart
 			switch (buttonId)
 			{
 			case ZStockChart.ButtonID.Time:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_TIMELINE;
+				this.buttonId = XChartLib.eButtonID.buttonIDTime;
 				break;
 			case ZStockChart.ButtonID.M1:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_M1;
+				this.buttonId = XChartLib.eButtonID.buttonIDM1;
 				break;
 			case ZStockChart.ButtonID.M5:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_M5;
+				this.buttonId = XChartLib.eButtonID.buttonIDM5;
 				break;
 			case ZStockChart.ButtonID.M15:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_M15;
+				this.buttonId = XChartLib.eButtonID.buttonIDM15;
 				break;
 			case ZStockChart.ButtonID.M30:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_M30;
+				this.buttonId = XChartLib.eButtonID.buttonIDM30;
 				break;
 			case ZStockChart.ButtonID.H1:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_H1;
+				this.buttonId = XChartLib.eButtonID.buttonIDH1;
 				break;
 			case ZStockChart.ButtonID.H4:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_H4;
+				this.buttonId = XChartLib.eButtonID.buttonIDH4;
 				break;
 			case ZStockChart.ButtonID.D1:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_D;
+				this.buttonId = XChartLib.eButtonID.buttonIDD1;
 				break;
 			case ZStockChart.ButtonID.W1:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_W;
+				this.buttonId = XChartLib.eButtonID.buttonIDW1;
 				break;
 			case ZStockChart.ButtonID.MN1:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_MON;
+				this.buttonId = XChartLib.eButtonID.buttonIDMN1;
 				break;
 			case ZStockChart.ButtonID.Refresh:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_REFRESH;
+				this.buttonId = XChartLib.eButtonID.buttonIDRefresh;
 				break;
 			case ZStockChart.ButtonID.Next:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_NEXT;
+				this.buttonId = XChartLib.eButtonID.buttonIDNext;
 				break;
 			case ZStockChart.ButtonID.Prev:
-				this.buttonId = XChartLib.eButtonID.ID_BUTTON_PREV;
+				this.buttonId = XChartLib.eButtonID.buttonIDPRev;
 				break;
 			}
 		}
@@ -84,43 +84,43 @@ namespace ZStockChart
 			ZStockChart.ButtonID result = ZStockChart.ButtonID.M1;
 			switch (buttonId)
 			{
-			case XChartLib.eButtonID.ID_BUTTON_TIMELINE:
+			case XChartLib.eButtonID.buttonIDTime:
 				result = ZStockChart.ButtonID.Time;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_M1:
+			case XChartLib.eButtonID.buttonIDM1:
 				result = ZStockChart.ButtonID.M1;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_M5:
+			case XChartLib.eButtonID.buttonIDM5:
 				result = ZStockChart.ButtonID.M5;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_M15:
+			case XChartLib.eButtonID.buttonIDM15:
 				result = ZStockChart.ButtonID.M15;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_M30:
+			case XChartLib.eButtonID.buttonIDM30:
 				result = ZStockChart.ButtonID.M30;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_H1:
+			case XChartLib.eButtonID.buttonIDH1:
 				result = ZStockChart.ButtonID.H1;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_H4:
+			case XChartLib.eButtonID.buttonIDH4:
 				result = ZStockChart.ButtonID.H4;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_D:
+			case XChartLib.eButtonID.buttonIDD1:
 				result = ZStockChart.ButtonID.D1;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_W:
+			case XChartLib.eButtonID.buttonIDW1:
 				result = ZStockChart.ButtonID.W1;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_MON:
+			case XChartLib.eButtonID.buttonIDMN1:
 				result = ZStockChart.ButtonID.MN1;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_NEXT:
+			case XChartLib.eButtonID.buttonIDNext:
 				result = ZStockChart.ButtonID.Next;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_PREV:
+			case XChartLib.eButtonID.buttonIDPRev:
 				result = ZStockChart.ButtonID.Prev;
 				break;
-			case XChartLib.eButtonID.ID_BUTTON_REFRESH:
+			case XChartLib.eButtonID.buttonIDRefresh:
 				result = ZStockChart.ButtonID.Refresh;
 				break;
 			}
