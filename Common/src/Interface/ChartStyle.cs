@@ -1,0 +1,8 @@
+namespace Common.Interface
+{
+	public enum ChartStyle
+	{
+		CandleChart,
+		AmericaLine
+	}
+}
