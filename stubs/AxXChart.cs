@@ -222,7 +222,7 @@ namespace AxXChartLib
 				float x = area.Left + slot * i + slot / 2;
 				if (timeStyle)
 				{
-					e.Graphics.FillRectangle(row[0] >= lastClose ? Brushes.Red : Brushes.LimeGreen, x - 1, y(row[0]) - 1, 2, 2);
+					e.Graphics.DrawLine(Pens.Yellow, i == 0 ? x : x - slot, y(rows[Math.Max(i - 1, 0)][0]), x, y(row[0]));
 					continue;
 				}
 				Pen pen = row[3] >= row[0] ? Pens.Red : Pens.LimeGreen;
