@@ -88,7 +88,8 @@ namespace ZStockChart
 
 		/// <summary>
 		/// Shows the last day of the product's 1-minute bars, as the trend or, with isKline, as
-		/// candles. A null product, or one with no bars, leaves an empty chart.
+		/// candles. With no earlier day, the day's first open stands for the previous close. A null
+		/// product, or one with no bars, leaves an empty chart.
 		/// </summary>
 		public void SetChart(Product product, bool isKline)
 		{
