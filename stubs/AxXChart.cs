@@ -225,7 +225,8 @@ namespace AxXChartLib
 					e.Graphics.DrawLine(Pens.Yellow, i == 0 ? x : x - slot, y(rows[Math.Max(i - 1, 0)][0]), x, y(row[0]));
 					continue;
 				}
-				Pen pen = row[3] >= row[0] ? Pens.Red : Pens.LimeGreen;
+				bool up = row[3] >= row[0];
+				Pen pen = up ? Pens.Red : Pens.LimeGreen;
 				e.Graphics.DrawLine(pen, x, y(row[1]), x, y(row[2]));
 				if (style == eKLineStyle.klineBar)
 				{
@@ -235,7 +236,7 @@ namespace AxXChartLib
 				else
 				{
 					float top = y(Math.Max(row[0], row[3]));
-					e.Graphics.FillRectangle(pen.Brush, x - half, top, 2 * half, Math.Max(1, y(Math.Min(row[0], row[3])) - top));
+					e.Graphics.FillRectangle(up ? Brushes.Red : Brushes.LimeGreen, x - half, top, 2 * half, Math.Max(1, y(Math.Min(row[0], row[3])) - top));
 				}
 			}
 		}
