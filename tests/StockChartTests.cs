@@ -43,9 +43,9 @@ namespace Tests
 			form.Dispose();
 		}
 
-		private StockChart NewStockChart(List<Product> productList)
+		private StockChart NewStockChart(List<Product> productList, string dataFolder = null)
 		{
-			StockChart chart = new StockChart(commonService, new QuoteService(CommonTests.DataFolder), productList);
+			StockChart chart = new StockChart(commonService, new QuoteService(dataFolder ?? CommonTests.DataFolder), productList);
 			form.Controls.Add(chart);
 			form.Show();
 			return chart;
@@ -196,6 +196,52 @@ namespace Tests
 			stockChart.SetChart(1, noData, PeriodType.Min1);
 			Assert.Equal("No data", InfoPanel(Candle(stockChart)).Text);
 			Assert.Equal("No data", InfoPanel(Trend(stockChart)).Text);
+		}
+
+		[Fact]
+		public void CommonServiceKeepsTheCurrentOnNullAndMovesBothChartsToANewOne()
+		{
+			stockChart.SetChart(0, first, PeriodType.Min5);
+			stockChart.SetChart(1, first, PeriodType.Min1);
+			stockChart.CommonService = null;
+			Assert.Same(commonService, stockChart.CommonService);
+			CommonService other = new CommonService(products);
+			stockChart.CommonService = other;
+			commonService.UpdateSelectedProduct(second, true, false);
+			Assert.Equal("P1 Min1 Time", Caption(Trend(stockChart)));
+			Assert.Equal("P1 Min5 klineCandleStick", Caption(Candle(stockChart)));
+			other.UpdateSelectedProduct(second, true, false);
+			Assert.Equal("P2 Min1 Time", Caption(Trend(stockChart)));
+			Assert.Equal("P2 Min5 klineCandleStick", Caption(Candle(stockChart)));
+		}
+
+		[Fact]
+		public void SelectionInMultipleChartModeLeavesBothCharts()
+		{
+			stockChart.IsMultipleChart = true;
+			stockChart.SetChart(0, first, PeriodType.Min5);
+			stockChart.SetChart(1, first, PeriodType.Min1);
+			commonService.UpdateSelectedProduct(second, true, false);
+			Assert.Equal("P1 Min1 Time", Caption(Trend(stockChart)));
+			Assert.Equal("P1 Min5 klineCandleStick", Caption(Candle(stockChart)));
+		}
+
+		[Fact]
+		public void CandleToolbarShowsTheClickedPeriodAndRefreshReloadsIt()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			File.Copy(Path.Combine(CommonTests.DataFolder, "P1.csv"), Path.Combine(folder, "P1.csv"));
+			StockChart chart = NewStockChart(products, folder);
+			chart.SetChart(0, first, PeriodType.Min5);
+			Click(Candle(chart), "W1");
+			Assert.Equal("P1 Week1 klineCandleStick", Caption(Candle(chart)));
+			Assert.Equal("First  O 10  H 11  L 9.9  C 10.7", InfoPanel(Candle(chart)).Text);
+			File.AppendAllText(Path.Combine(folder, "P1.csv"), "2026-12-11 09:37,10.7,11.5,10.6,10.8,100\n");
+			Click(Candle(chart), "Refresh");
+			Assert.Equal("P1 Week1 klineCandleStick", Caption(Candle(chart)));
+			Assert.Equal("First  O 10  H 11.5  L 9.9  C 10.8", InfoPanel(Candle(chart)).Text);
+			Directory.Delete(folder, true);
 		}
 	}
 }
