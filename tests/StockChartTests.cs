@@ -29,6 +29,8 @@ namespace Tests
 
 		private readonly Form form = new Form();
 
+		private readonly string tempFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+
 		private readonly StockChart stockChart;
 
 		public StockChartTests()
@@ -41,6 +43,10 @@ namespace Tests
 		public void Dispose()
 		{
 			form.Dispose();
+			if (Directory.Exists(tempFolder))
+			{
+				Directory.Delete(tempFolder, true);
+			}
 		}
 
 		private StockChart NewStockChart(List<Product> productList, string dataFolder = null)
@@ -172,7 +178,8 @@ namespace Tests
 		[Fact]
 		public void LoadStatusRestoresEachChartsStyle()
 		{
-			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(tempFolder);
+			string file = Path.Combine(tempFolder, "status");
 			stockChart.SetChart(1, first, PeriodType.Min1);
 			ClickMenu(Trend(stockChart), "America line");
 			stockChart.SaveStatus(file);
@@ -181,8 +188,6 @@ namespace Tests
 			restored.LoadStatus(file);
 			Assert.EndsWith("klineBar", Caption(Candle(restored)));
 			Assert.EndsWith("Time", Caption(Trend(restored)));
-			File.Delete(file + "candle");
-			File.Delete(file + "timechart");
 		}
 
 		[Fact]
@@ -229,19 +234,17 @@ namespace Tests
 		[Fact]
 		public void CandleToolbarShowsTheClickedPeriodAndRefreshReloadsIt()
 		{
-			string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
-			File.Copy(Path.Combine(CommonTests.DataFolder, "P1.csv"), Path.Combine(folder, "P1.csv"));
-			StockChart chart = NewStockChart(products, folder);
+			Directory.CreateDirectory(tempFolder);
+			File.Copy(Path.Combine(CommonTests.DataFolder, "P1.csv"), Path.Combine(tempFolder, "P1.csv"));
+			StockChart chart = NewStockChart(products, tempFolder);
 			chart.SetChart(0, first, PeriodType.Min5);
 			Click(Candle(chart), "W1");
 			Assert.Equal("P1 Week1 klineCandleStick", Caption(Candle(chart)));
 			Assert.Equal("First  O 10  H 11  L 9.9  C 10.7", InfoPanel(Candle(chart)).Text);
-			File.AppendAllText(Path.Combine(folder, "P1.csv"), "2026-12-11 09:37,10.7,11.5,10.6,10.8,100\n");
+			File.AppendAllText(Path.Combine(tempFolder, "P1.csv"), "2026-12-11 09:37,10.7,11.5,10.6,10.8,100\n");
 			Click(Candle(chart), "Refresh");
 			Assert.Equal("P1 Week1 klineCandleStick", Caption(Candle(chart)));
 			Assert.Equal("First  O 10  H 11.5  L 9.9  C 10.8", InfoPanel(Candle(chart)).Text);
-			Directory.Delete(folder, true);
 		}
 	}
 }
