@@ -24,13 +24,16 @@ namespace Example
 				new Product { Symbol = "BETA", ProductName = "Beta Foods" },
 				new Product { Symbol = "GAMMA", ProductName = "Gamma Power" }
 			};
-			StockChart stockChart = new StockChart(new CommonService(products), new QuoteService(Path.Combine(folder, "data")), products);
+			CommonService commonService = new CommonService(products);
+			StockChart stockChart = new StockChart(commonService, new QuoteService(Path.Combine(folder, "data")), products);
 			stockChart.Dock = DockStyle.Fill;
 			Form form = new Form { Text = "ZStockChart example", ClientSize = stockChart.Size };
 			form.Controls.Add(stockChart);
 			form.Load += (sender, e) =>
 			{
 				stockChart.LoadStatus(Path.Combine(folder, "status"));
+				// Both charts follow the service's selection, so the candle chart has the product too.
+				commonService.UpdateSelectedProduct(products[0], true, false);
 				stockChart.SetChart(1, products[0], PeriodType.Min1);
 			};
 			form.FormClosing += (sender, e) => stockChart.SaveStatus(Path.Combine(folder, "status"));
