@@ -8,10 +8,10 @@ namespace XChartLib
     /// COM class wrapper whose members have no managed bodies. The runtime creates the object from
     /// the Guid and sends every call to it, so the Guid and each DispId must match the registered
     /// type library. ComSourceInterfaces takes a null-separated list of event interface names; it
-    /// exposes _DXChartEvents as .NET events through _DXChartEvents_Event. ClassInterface 0 means
-    /// no class interface is generated.
+    /// exposes _DXChartEvents as .NET events through _DXChartEvents_Event. ClassInterfaceType.None
+    /// means no class interface is generated.
     /// </summary>
-    [ComImport, ComSourceInterfaces("XChartLib._DXChartEvents\x0\x0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface((short) 0), Guid("5C329D3E-D1FC-4729-B536-F55325ED9085")]
+    [ComImport, ComSourceInterfaces("XChartLib._DXChartEvents\x0\x0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("5C329D3E-D1FC-4729-B536-F55325ED9085")]
     public class XChartClass : _DXChart, XChart, _DXChartEvents_Event
     {
         /// <summary>

@@ -117,8 +117,8 @@ namespace XChartLib
     
     /// <summary>
     /// etNumber is the count of real encodings (0 to 2), so it can size arrays or bound loops. It
-    /// is not an encoding. The TypeLibVar flag 0x0040 is FHidden, which hides it from COM
-    /// type-library browsers. New encodings go before it, and its value rises with them.
+    /// is not an encoding. The TypeLibVar flag FHidden hides it from COM type-library browsers.
+    /// New encodings go before it, and its value rises with them.
     /// </summary>
     public enum eEncodingType
     {
@@ -141,7 +141,7 @@ namespace XChartLib
         /// <summary>
         ///etNumber 的常数值
         /// </summary>
-        [TypeLibVar(((short)(0x0040)))]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         etNumber = 3,
     }
     
@@ -246,7 +246,7 @@ namespace XChartLib
         /// <summary>
         ///fileNumber 的常数值
         /// </summary>
-        [TypeLibVar(((short)(0x0040)))]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         fileNumber = 18,
     }
     
@@ -573,7 +573,7 @@ namespace XChartLib
         /// <summary>
         ///zoomNumber 的常数值
         /// </summary>
-        [TypeLibVar(((short)(0x0040)))]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         zoomNumber = 4,
     }
 }

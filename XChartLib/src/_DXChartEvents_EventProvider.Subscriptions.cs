@@ -27,12 +27,9 @@ namespace XChartLib {
         /// </summary>
         private void Init() {
             IConnectionPoint connectionPoint = null;
-            // This is the interface ID of the control's outgoing events interface. It must match
-            // the type library, or FindConnectionPoint finds nothing.
-            Guid eventsInterfaceId = new Guid(new byte[] {
-                162, 109, 167, 18, 96, 120, 24, 67,
-                166, 122, 169, 249, 156, 203, 46, 246
-            });
+            // This is the interface ID of the control's outgoing events interface, from its Guid
+            // attribute. It must match the type library, or FindConnectionPoint finds nothing.
+            Guid eventsInterfaceId = typeof(_DXChartEvents).GUID;
             // If the control does not expose this interface, this call fails and no state is
             // changed.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
