@@ -34,36 +34,36 @@ namespace XChartLib
 		/// </summary>
 		public int m_dwCookie;
 
-		public void ReturnPeriodList (int a, string b)
+		public void ReturnPeriodList (int nIndex, string strPeriod)
 		{
 			// A COM callback with no handler attached returns silently instead of throwing a
 			// NullReferenceException back into the chart component.
 			if (m_ReturnPeriodListDelegate != null) {
-				m_ReturnPeriodListDelegate (a, b);
+				m_ReturnPeriodListDelegate (nIndex, strPeriod);
 				return;
 			}
 		}
 
-		public void ReturnStockList (int a, string b)
+		public void ReturnStockList (int nIndex, string strName)
 		{
 			if (m_ReturnStockListDelegate != null) {
-				m_ReturnStockListDelegate (a, b);
+				m_ReturnStockListDelegate (nIndex, strName);
 				return;
 			}
 		}
 
-		public void ReturnIndicatorList (int a, string b)
+		public void ReturnIndicatorList (int nIndex, string strInfo)
 		{
 			if (m_ReturnIndicatorListDelegate != null) {
-				m_ReturnIndicatorListDelegate (a, b);
+				m_ReturnIndicatorListDelegate (nIndex, strInfo);
 				return;
 			}
 		}
 
-		public void ReturnChartList (int a, string b)
+		public void ReturnChartList (int nIndex, string strInfo)
 		{
 			if (m_ReturnChartListDelegate != null) {
-				m_ReturnChartListDelegate (a, b);
+				m_ReturnChartListDelegate (nIndex, strInfo);
 				return;
 			}
 		}
@@ -72,34 +72,34 @@ namespace XChartLib
 		/// The long parameter is forwarded unchanged, with no conversion between the COM and .NET
 		/// sides.
 		/// </summary>
-		public void OnScrollChart (int a, long b, int c, int d)
+		public void OnScrollChart (int nScreenMinIndex, long t64MinTime, int nDir, int nScreenBarNum)
 		{
 			if (m_OnScrollChartDelegate != null) {
-				m_OnScrollChartDelegate (a, b, c, d);
+				m_OnScrollChartDelegate (nScreenMinIndex, t64MinTime, nDir, nScreenBarNum);
 				return;
 			}
 		}
 
-		public void OnToolBarClick (eButtonID a, int b, string c)
+		public void OnToolBarClick (eButtonID eButtonID, int nScreenBarNum, string strPeriod)
 		{
 			if (m_OnToolBarClickDelegate != null) {
-				m_OnToolBarClickDelegate (a, b, c);
+				m_OnToolBarClickDelegate (eButtonID, nScreenBarNum, strPeriod);
 				return;
 			}
 		}
 
-		public void OnTimeChanged (int a, long b)
+		public void OnTimeChanged (int nDay, long t64StartTime)
 		{
 			if (m_OnTimeChangedDelegate != null) {
-				m_OnTimeChangedDelegate (a, b);
+				m_OnTimeChangedDelegate (nDay, t64StartTime);
 				return;
 			}
 		}
 
-		public void OnQuoteClick (eQuoteListState a)
+		public void OnQuoteClick (eQuoteListState eState)
 		{
 			if (m_OnQuoteClickDelegate != null) {
-				m_OnQuoteClickDelegate (a);
+				m_OnQuoteClickDelegate (eState);
 				return;
 			}
 		}
