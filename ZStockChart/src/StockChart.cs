@@ -234,15 +234,12 @@ namespace ZStockChart
 			case ButtonID.D1:
 			case ButtonID.W1:
 			case ButtonID.MN1:
-			{
 				// The product is looked up by the name carried in the click, and the period comes
 				// from the click's type.
-				Product productByProductNameFromCache = commonService.GetProductByProductNameFromCache(e.proName);
-				candleChart.SetChart(productByProductNameFromCache, e.type, false);
+				candleChart.SetChart(commonService.GetProductByProductNameFromCache(e.proName), e.type, false);
 				candleChart.BringToFront();
 				candleChart.Focus();
 				break;
-			}
 			case ButtonID.Next:
 				currentProduct = GetNextProduct(currentProduct);
 				if (!IsMultipleChart)
@@ -294,24 +291,24 @@ namespace ZStockChart
 			{
 				return ProductList[0];
 			}
-			int num = 0;
+			int index = 0;
 			for (int i = 0; i < ProductList.Count; i++)
 			{
-				// Products are matched by reference. A product that is not in the list leaves num
-				// at 0, so the first product is returned.
+				// Products are matched by reference. A product that is not in the list leaves
+				// index at 0, so the first product is returned.
 				if (ProductList[i] == product)
 				{
-					num = i + 1;
+					index = i + 1;
 					break;
 				}
 			}
-			// Wraps past the end. With 3 products and the current one at index 2, num becomes 3
-			// and is reset to 0.
-			if (num >= ProductList.Count)
+			// Wraps past the end. With 3 products and the current one at index 2, the next index
+			// is 3 and is reset to 0.
+			if (index >= ProductList.Count)
 			{
-				num = 0;
+				index = 0;
 			}
-			return ProductList[num];
+			return ProductList[index];
 		}
 
 		private Product GetPreProduct(Product product)
@@ -324,22 +321,22 @@ namespace ZStockChart
 			{
 				return ProductList[0];
 			}
-			int num = 0;
+			int index = 0;
 			for (int i = 0; i < ProductList.Count; i++)
 			{
 				if (ProductList[i] == product)
 				{
-					num = i - 1;
+					index = i - 1;
 					break;
 				}
 			}
-			// Wraps before the start. With the current product at index 0, num is -1 and becomes
-			// Count - 1.
-			if (num < 0)
+			// Wraps before the start. With the current product at index 0, the previous index is
+			// -1 and becomes Count - 1.
+			if (index < 0)
 			{
-				num = ProductList.Count - 1;
+				index = ProductList.Count - 1;
 			}
-			return ProductList[num];
+			return ProductList[index];
 		}
 
 		public void LoadStatus(string filename)
@@ -392,8 +389,7 @@ namespace ZStockChart
 		{
 			// Child index 0 is the front-most control, so index 0 means the trend chart is showing
 			// and the candle chart is brought forward instead.
-			int childIndex = Controls.GetChildIndex(timeChart);
-			if (childIndex == 0)
+			if (Controls.GetChildIndex(timeChart) == 0)
 			{
 				candleChart.BringToFront();
 				candleChart.Focus();
